@@ -62,7 +62,7 @@ namespace CPDev.Public
         /// <summary>
         /// State is written as XML and read back from a navigator positioned on the saved node.
         /// </summary>
-        bool SaveState(XmlWriter refers);
+        bool SaveState(XmlWriter writer);
         bool RestoreState(XPathNavigator node);
         void ResetState();
 
